@@ -92,6 +92,21 @@ public class BITS_TO_WORD
         __CONST_WORD_0 = 0;
         __CONST_BOOL_0 = false;
         __CONST_WORD_1 = 1;
+        __CONST_WORD_2 = 2;
+        __CONST_WORD_4 = 4;
+        __CONST_WORD_8 = 8;
+        __CONST_WORD_16 = 16;
+        __CONST_WORD_32 = 32;
+        __CONST_WORD_64 = 64;
+        __CONST_WORD_128 = 128;
+        __CONST_WORD_256 = 256;
+        __CONST_WORD_512 = 512;
+        __CONST_WORD_1024 = 1024;
+        __CONST_WORD_2048 = 2048;
+        __CONST_WORD_4096 = 4096;
+        __CONST_WORD_8192 = 8192;
+        __CONST_WORD_16384 = 16384;
+        __CONST_WORD_32768 = 32768;
     }
 
     /// <summary>
@@ -118,6 +133,31 @@ public class BITS_TO_WORD
         IN_13 = __CONST_BOOL_0;
         IN_14 = __CONST_BOOL_0;
         IN_15 = __CONST_BOOL_0;
+    }
+
+    /// <summary>
+    /// Runs one cycle: OUT becomes the sum of the weights of the inputs that are true, IN_n weighted
+    /// by the constant of value 2^n, all taken from the shared constants.
+    /// </summary>
+    public void __process()
+    {
+        OUT = (ushort)(
+            (IN_0 ? __CONST_WORD_1 : __CONST_WORD_0) +
+            (IN_1 ? __CONST_WORD_2 : __CONST_WORD_0) +
+            (IN_2 ? __CONST_WORD_4 : __CONST_WORD_0) +
+            (IN_3 ? __CONST_WORD_8 : __CONST_WORD_0) +
+            (IN_4 ? __CONST_WORD_16 : __CONST_WORD_0) +
+            (IN_5 ? __CONST_WORD_32 : __CONST_WORD_0) +
+            (IN_6 ? __CONST_WORD_64 : __CONST_WORD_0) +
+            (IN_7 ? __CONST_WORD_128 : __CONST_WORD_0) +
+            (IN_8 ? __CONST_WORD_256 : __CONST_WORD_0) +
+            (IN_9 ? __CONST_WORD_512 : __CONST_WORD_0) +
+            (IN_10 ? __CONST_WORD_1024 : __CONST_WORD_0) +
+            (IN_11 ? __CONST_WORD_2048 : __CONST_WORD_0) +
+            (IN_12 ? __CONST_WORD_4096 : __CONST_WORD_0) +
+            (IN_13 ? __CONST_WORD_8192 : __CONST_WORD_0) +
+            (IN_14 ? __CONST_WORD_16384 : __CONST_WORD_0) +
+            (IN_15 ? __CONST_WORD_32768 : __CONST_WORD_0));
     }
 
 }

@@ -11,4 +11,17 @@ public class BITS_TO_WORDTests
         Assert.False(block.IN_0);
         Assert.False(block.IN_15);
     }
+
+    [Fact]
+    public void ProcessWeightsEachInputByItsPowerOfTwo()
+    {
+        var block = new BITS_TO_WORD();
+        for (int n = 0; n < 16; n++)
+        {
+            block.__coldstart();
+            typeof(BITS_TO_WORD).GetField("IN_" + n)!.SetValue(block, true);
+            block.__process();
+            Assert.Equal(1 << n, block.OUT);
+        }
+    }
 }
